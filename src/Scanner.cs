@@ -434,10 +434,11 @@ namespace Steam_Inventory_Scanner
                 {
                     if (s.Scan)
                     {
-                        // Counts and games are reset first, so a rescan does not add to the
-                        // previous totals.
+                        // Counts, games and cached pages are reset first, so a rescan does not add
+                        // to the previous totals.
                         s.foundCards = 0;
-                        s.InventoryData.MatchingGames.Clear();
+                        ScanResults.Find(x => x.Profile == s)?.MatchingGames.Clear();
+                        CacheData.ProfileInfo.RemoveAll(x => x.ProfileName == s.ProfileName);
 
                         // A nonempty SteamID64 endpoint selects the new endpoint with a page size;
                         // the default ItemsPerRequest gives "?count=5000".
