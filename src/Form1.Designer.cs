@@ -153,6 +153,7 @@ namespace Steam_Inventory_Scanner
             this.tlvData.VirtualMode = true;
             this.tlvData.ButtonClick += new System.EventHandler<BrightIdeasSoftware.CellClickEventArgs>(this.tlvData_ButtonClick);
             this.tlvData.ColumnReordered += new System.Windows.Forms.ColumnReorderedEventHandler(this.tlvData_ColumnReordered);
+            this.tlvData.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.tlvData_ColumnWidthChanged);
             this.tlvData.ItemActivate += new System.EventHandler(this.tlvData_ItemActivate);
             // 
             // ProfileName

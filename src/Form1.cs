@@ -43,9 +43,15 @@ namespace Steam_Inventory_Scanner
 
         public Scanner scanner = new Scanner();
 
+        /// <summary>
+        /// The list's column order and widths as the designer sets them, for Settings > Reset.
+        /// </summary>
+        private byte[] designerListState;
+
         public Form1()
         {
             InitializeComponent();
+            designerListState = tlvData.SaveState();
         }
 
         #region "Event Handlers and Validators"
@@ -85,6 +91,11 @@ namespace Steam_Inventory_Scanner
         
         private void tlvData_ItemActivate(object sender, EventArgs e)
         {
+            // A game row opens the page of its Store button, which the settings can hide.
+            if (tlvData.SelectedObject is GameData)
+            {
+                System.Diagnostics.Process.Start("https://www.steampowered.com/app/" + ((GameData)tlvData.SelectedObject).appID);
+            }
         }        
   
         #endregion
@@ -737,8 +748,14 @@ namespace Steam_Inventory_Scanner
 
             f.ShowDialog();
 
-                // Saving runs whatever the dialog result is, and it uses f.FileName as given. The
-                // extension comes from SerializationFormat: 0 writes XML and 1 writes JSON. Any
+            // FileName stays null when the name dialog is closed without pressing OK, which
+            // cancels the save.
+            if (f.FileName == null)
+            {
+                return;
+            }
+
+                // The extension comes from SerializationFormat: 0 writes XML and 1 writes JSON. Any
                 // other value writes nothing.
                 scanner.CacheData.CacheName = f.FileName;
                 string fullFilePath = Application.StartupPath + "/Cache/" + f.FileName;
@@ -807,6 +824,15 @@ namespace Steam_Inventory_Scanner
         {
             byte[] olvState = tlvData.SaveState();
             File.WriteAllBytes(Application.StartupPath + "/olvDat.dat", olvState);
+        }
+
+        /// <summary>
+        /// Puts the list's columns back in the designer's order and widths and saves that layout.
+        /// </summary>
+        public void ResetColumnState()
+        {
+            tlvData.RestoreState(designerListState);
+            SaveObjectListViewState();
         }
 
         private void tlvData_ColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)

@@ -14,8 +14,8 @@ namespace Steam_Inventory_Scanner.Forms
         }
 
         /// <summary>
-        /// An empty name falls back to "Cache Data " followed by the current date and time.
-        /// Characters in that text that are not allowed in file names are passed through unchanged.
+        /// An empty name falls back to "Cache Data " followed by the current date and time, written
+        /// with characters that a file name can hold.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -25,7 +25,7 @@ namespace Steam_Inventory_Scanner.Forms
             }
             else
             {
-                FileName = "Cache Data " + DateTime.Now.ToString();
+                FileName = "Cache Data " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
             }
             Close();
         }

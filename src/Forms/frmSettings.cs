@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 
 using System.Windows.Forms;
 
@@ -57,6 +58,9 @@ namespace Steam_Inventory_Scanner.Forms
             S.HTMLExport_LinkItemToSteamMarket = this.chkExportHTML_LinkItemsToSteam.Checked;
             S.HTMLExport_IncludeRarityAndType = this.chkExportHTML_IncludeRarity.Checked;
             S.HTMLExport_IncludeSTE = this.chkExportHTML_IncludeSTE.Checked;
+
+            S.TextOutputFormat = this.rbTextOutputMinimal.Checked ? TextOutputConfig.Minimal
+                : this.rbTextOutputDetailed.Checked ? TextOutputConfig.Detailed : TextOutputConfig.Verbose;
 
             // The attempt count is at least 1 and at most 99999999, which fits in an int.
             S.MaxGetAttempts = Convert.ToInt32(numMaxGetAttempts.Value);
@@ -154,7 +158,10 @@ namespace Steam_Inventory_Scanner.Forms
 
         private void llResetColumnOrder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            
+            foreach (Form1 main in Application.OpenForms.OfType<Form1>())
+            {
+                main.ResetColumnState();
+            }
         }
 
         /// <summary>

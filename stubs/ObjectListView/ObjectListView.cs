@@ -63,6 +63,14 @@ namespace BrightIdeasSoftware
             set { modelFilter = value; BuildList(); }
         }
 
+        /// <summary>
+        /// The model of the first selected row, or null.
+        /// </summary>
+        public object SelectedObject
+        {
+            get { return SelectedItems.Count > 0 ? SelectedItems[0].Tag : null; }
+        }
+
         public void SetObjects(IEnumerable objects)
         {
             Roots = objects == null ? new List<object>() : objects.Cast<object>().ToList();
@@ -187,6 +195,14 @@ namespace BrightIdeasSoftware
 
         protected virtual void OnFirstCellClick(ListViewItem item, int x) { }
 
+        /// <summary>
+        /// As on Windows, widths set before the list has a handle (by the designer) raise no event.
+        /// </summary>
+        protected override void OnColumnWidthChanged(ColumnWidthChangedEventArgs e)
+        {
+            if (IsHandleCreated) { base.OnColumnWidthChanged(e); }
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
@@ -240,16 +256,21 @@ namespace BrightIdeasSoftware
                 int count = reader.ReadInt32();
                 if (count != Columns.Count) { return; }
 
-                int[] order = new int[count];
+                int[] order = new int[count], widths = new int[count];
                 for (int i = 0; i < count; i++)
                 {
                     order[i] = reader.ReadInt32();
-                    Columns[i].Width = reader.ReadInt32();
+                    widths[i] = reader.ReadInt32();
                 }
-                // Placing the columns by ascending position leaves each one where it was saved.
+                // Placing the columns by ascending position leaves each one where it was saved. The
+                // widths come last, so a ColumnWidthChanged handler sees the whole layout.
                 for (int position = 0; position < count; position++)
                 {
                     Columns[Array.IndexOf(order, position)].DisplayIndex = position;
+                }
+                for (int i = 0; i < count; i++)
+                {
+                    Columns[i].Width = widths[i];
                 }
             }
         }
