@@ -111,6 +111,11 @@ namespace Steam_Inventory_Scanner.Tests
         {
             object control = Get<object>(owner, name);
             if (control is ToolStripItem) { ((ToolStripItem)control).PerformClick(); }
+            else if (control is LinkLabel)
+            {
+                LinkLabel link = (LinkLabel)control;
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            }
             else { ((Button)control).PerformClick(); }
         }
 

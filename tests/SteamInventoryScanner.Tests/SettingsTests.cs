@@ -1,0 +1,67 @@
+using System.IO;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Steam_Inventory_Scanner.Forms;
+using Steam_Inventory_Scanner.Serialization;
+using Xunit;
+
+namespace Steam_Inventory_Scanner.Tests
+{
+    public class SettingsTests
+    {
+        [Fact]
+        public void AppliedSettingsAreSavedAndComeBackWithTheLanguage()
+        {
+            App.Run(() =>
+            {
+                Form1 main = ScanTests.Scanned(ScanTests.Bob());
+                App.Click(main, "srpskiToolStripMenuItem");
+                using (new Dialogs().On<frmSettings>(f =>
+                {
+                    App.Get<RadioButton>(f, "rbJSON").Checked = true;
+                    App.Get<RadioButton>(f, "rbTextOutputVerbose").Checked = true;
+                    App.Get<CheckBox>(f, "chkShowUserHotlinks").Checked = false;
+                    App.Type(f, "tbProfileHotlinkURL", "http://steamcommunity.com/id/bob/");
+                    App.Get<NumericUpDown>(f, "numMaxGetAttempts").Value = 3;
+                    App.Click(f, "btnApply");
+                }))
+                {
+                    App.Click(main, "globalSettingsToolStripMenuItem");
+                }
+                Assert.False(App.Get<GroupBox>(main, "grpUserLinks").Visible);
+                Assert.True(App.Get<GroupBox>(main, "grpSteamLinks").Visible);
+
+                App.Click(main, "textFileToolStripMenuItem");
+                Assert.Contains("Game : Echo Valley | Total : 3 | Steam: https://steampowered.com/app/410040", File.ReadAllText(Path.Combine(App.Dir, "Exports", "TestTextExport.txt")));
+
+                string serbianScan = Program.Localization.CurrLng.frmMain_btn_Scan;
+                App.Start();
+                Settings loaded = Program.Settings.Config;
+                Assert.Equal(new object[] { SerializationMethod.JSON, TextOutputConfig.Verbose, false, "http://steamcommunity.com/id/bob/", 3, "SrpskiBuilt-In" },
+                    new object[] { loaded.SerializationFormat, loaded.TextOutputFormat, loaded.ShowUserHotlinks, loaded.ProfileLinkURL, loaded.MaxGetAttempts, loaded.SelectedLocalization });
+                Assert.Equal("Bob", loaded.ProfileDatabase[0].ProfileName);
+                Assert.NotEqual(new Data.Localization.LocalizationFile().frmMain_btn_Scan, serbianScan);
+                Assert.Equal(serbianScan, App.Get<Button>(App.MainWindow(), "btnScan").Text);
+            });
+        }
+
+        [Fact]
+        public void ResizedColumnsAreSavedAndResetToTheDesignerLayout()
+        {
+            App.Run(() =>
+            {
+                Form1 main = App.MainWindow();
+                int designerWidth = App.Get<TreeListView>(main, "tlvData").Columns[0].Width;
+                App.Get<TreeListView>(main, "tlvData").Columns[0].Width = designerWidth + 123;
+                Assert.Equal(designerWidth + 123, App.Get<TreeListView>(App.MainWindow(), "tlvData").Columns[0].Width);
+
+                using (new Dialogs().On<frmSettings>(f => { App.Click(f, "llResetColumnOrder"); App.Click(f, "btnCancel"); }))
+                {
+                    App.Click(main, "globalSettingsToolStripMenuItem");
+                }
+                Assert.Equal(designerWidth, App.Get<TreeListView>(main, "tlvData").Columns[0].Width);
+                Assert.Equal(designerWidth, App.Get<TreeListView>(App.MainWindow(), "tlvData").Columns[0].Width);
+            });
+        }
+    }
+}
