@@ -125,5 +125,31 @@ namespace Steam_Inventory_Scanner.Tests
                 }
             });
         }
+        [Fact]
+        public void CacheWindowProfileButtonsOpenLinksAndLoadMenuPicksTheCache()
+        {
+            App.Run(() =>
+            {
+                SteamProfileData alice = new SteamProfileData("Alice", "http://steamcommunity.com/id/alice/inventory", "https://steamcommunity.com/tradeoffer/new/?partner=1", "http://steamcommunity.com/profiles/76561198000000001", "76561198000000001");
+                Save(ScanTests.Scanned(alice), "Links");
+                string[] pages = new[] { alice.ProfileURL, alice.InventoryURL, alice.TradeURL }.Select(App.Page).ToArray();
+
+                frmCacheLoader window = new frmCacheLoader();
+                window.Show();
+                TreeListView list = App.Get<TreeListView>(window, "lvCachedScans");
+                list.ExpandAll();
+                CachedData cache = (CachedData)list.Items[0].Tag;
+                App.ClickCell(list, cache.ProfileInfo[0], 3);
+                App.ClickCell(list, cache.ProfileInfo[0], 4);
+                App.ClickCell(list, cache.ProfileInfo[0], 5);
+                Assert.All(pages, page => Assert.True(App.Opened(page), page));
+
+                App.ClickCell(list, cache, 0, MouseButtons.Right);
+                App.Click(window, "loadToolStripMenuItem");
+                Assert.False(window.Visible);
+                Assert.True(window.UserSelectedData);
+                Assert.Equal("Links", window.dataToLoad.CacheName);
+            });
+        }
     }
 }

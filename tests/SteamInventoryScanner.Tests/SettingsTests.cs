@@ -61,6 +61,15 @@ namespace Steam_Inventory_Scanner.Tests
                 }
                 Assert.Equal(designerWidth, App.Get<TreeListView>(main, "tlvData").Columns[0].Width);
                 Assert.Equal(designerWidth, App.Get<TreeListView>(App.MainWindow(), "tlvData").Columns[0].Width);
+
+                string saved = Path.Combine(App.Dir, "olvDat.dat");
+                File.Delete(saved);
+                Program.Settings.Config.SaveListState = false;
+                App.MainWindow().Close();
+                Assert.False(File.Exists(saved));
+                Program.Settings.Config.SaveListState = true;
+                App.MainWindow().Close();
+                Assert.True(File.Exists(saved));
             });
         }
     }
