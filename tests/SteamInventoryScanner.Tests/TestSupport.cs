@@ -71,7 +71,7 @@ namespace Steam_Inventory_Scanner.Tests
             {
                 if (Directory.Exists(Path.Combine(Dir, folder))) { Directory.Delete(Path.Combine(Dir, folder), true); }
             }
-            foreach (string file in Directory.GetFiles(Dir, "*.dat").Concat(Directory.GetFiles(Dir, "settings.xml")).Concat(Directory.GetFiles(Dir, "SessionLog *.txt")))
+            foreach (string file in Directory.GetFiles(Dir, "olvDat.dat").Concat(Directory.GetFiles(Dir, "settings.xml")).Concat(Directory.GetFiles(Dir, "SessionLog *.txt")))
             {
                 File.Delete(file);
             }
