@@ -22,16 +22,15 @@ namespace Steam_Inventory_Scanner.Tests
     public static class App
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-        public static readonly int Port;
 
         static App()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            SteamCommunity.StandIn.Start(Port);
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + Port);
+            SteamCommunity.StandIn.Start(port);
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
 
             Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) { a(); } }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
