@@ -48,6 +48,12 @@ namespace Steam_Inventory_Scanner
         /// </summary>
         private byte[] designerListState;
 
+        /// <summary>
+        /// The tops of the Steam and user hotlink groups once the window has opened, the two
+        /// slots UpdateHotLinksUI stacks them in.
+        /// </summary>
+        private int steamLinksTop, userLinksTop;
+
         public Form1()
         {
             InitializeComponent();
@@ -107,22 +113,22 @@ namespace Steam_Inventory_Scanner
             grpSteamLinks.Visible = Program.Settings.Config.ShowSteamHotlinks;
             grpUserLinks.Visible = Program.Settings.Config.ShowUserHotlinks;
 
-            // The Steam group always sits at y 193 and the user group below it at y 275. When only
-            // the user links show, they move up into the Steam group's slot. When neither shows,
-            // positions are left as they are.
+            // The Steam group always sits in the upper slot and the user group below it, keeping
+            // their lefts. When only the user links show, they move up into the Steam group's
+            // slot. When neither shows, positions are left as they are.
             if (grpSteamLinks.Visible == false && grpUserLinks.Visible == true)
             {
-                grpUserLinks.Location = new Point(658, 193);
+                grpUserLinks.Top = steamLinksTop;
             }
             else if (grpSteamLinks.Visible == true && grpUserLinks.Visible == false)
             {
-                grpSteamLinks.Location = new Point(658, 193);
-                grpUserLinks.Location = new Point(658, 275);
+                grpSteamLinks.Top = steamLinksTop;
+                grpUserLinks.Top = userLinksTop;
             }
             else if (grpSteamLinks.Visible == true && grpUserLinks.Visible == true)
             {
-                grpSteamLinks.Location = new Point(658, 193);
-                grpUserLinks.Location = new Point(658, 275);
+                grpSteamLinks.Top = steamLinksTop;
+                grpUserLinks.Top = userLinksTop;
             }
         }
 
@@ -148,6 +154,10 @@ namespace Steam_Inventory_Scanner
             }
 
             ApplyLocalization();
+
+            steamLinksTop = grpSteamLinks.Top;
+            userLinksTop = grpUserLinks.Top;
+            UpdateHotLinksUI();
 
             if (Program.Settings.Config.CheckForUpdatesOnStartup)
             {

@@ -141,7 +141,7 @@ namespace Steam_Inventory_Scanner
                             if (Program.Settings.Config.HTMLExport_LinkGameTitlesToStorePage)
                             { GameDetails = GameDetails + "<a href=\"https://steampowered.com/app/" + g.appID + "\">" + HtmlText(g.GameName) + "</strong></a> | Total : " + g.Cards.Count; }
                             else
-                            { GameDetails = GameDetails + HtmlText(g.GameName) + " | Total : " + g.Cards.Count(); }
+                            { GameDetails = GameDetails + HtmlText(g.GameName) + "</strong> | Total : " + g.Cards.Count(); }
 
                             if (Program.Settings.Config.HTMLExport_IncludeSTE)
                             { GameDetails = GameDetails + "  <a href=\"https://www.steamcardexchange.net/index.php?gamepage-appid-" + g.appID + "\"> | STE |</a>"; }
@@ -685,7 +685,8 @@ namespace Steam_Inventory_Scanner
             }
                
                 // Pages for the same profile object, compared by reference, merge into one
-                // ScanResult. Their games are appended as they are, not combined by name.
+                // ScanResult. A game already listed from an earlier page gets this page's items,
+                // a game not yet listed is added.
                 bool ResultExists = false;
 
                 foreach (ScanResult s in ScanResults)
@@ -694,7 +695,14 @@ namespace Steam_Inventory_Scanner
                     {
                         ResultExists = true;
 
-                        s.MatchingGames.AddRange(result.MatchingGames);
+                        foreach (GameData g in result.MatchingGames)
+                        {
+                            GameData listed = s.MatchingGames.Find(e => e.GameName == g.GameName);
+                            if (listed != null)
+                            { listed.Cards.AddRange(g.Cards); }
+                            else
+                            { s.MatchingGames.Add(g); }
+                        }
 
                         break;
                     }

@@ -172,6 +172,7 @@ namespace Steam_Inventory_Scanner.Forms
         {
             LocalizationFile LF = Program.Localization.CurrLng;
 
+            this.Text = LF.frmSettings_frmName;
             this.tabGeneral.Text = LF.frmSettings_tab_General;
             this.tabScanner.Text = LF.frmSettings_tab_Scanner;
             this.tabHotlinks.Text = LF.frmSettings_tab_HotLinks;

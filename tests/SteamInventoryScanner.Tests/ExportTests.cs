@@ -28,7 +28,7 @@ namespace Steam_Inventory_Scanner.Tests
         [Theory]
         [InlineData(true, "<a href=\"https://steampowered.com/app/410030\">Iron Meadow</strong></a> | Total : 2  <a href=\"https://www.steamcardexchange.net/index.php?gamepage-appid-410030\"> | STE |</a></li>",
             "<li>[Common, Emoticon] <a href=\"https://steamcommunity.com/market/listings/753/410030-Sun &lt;Bright&gt; &amp; Warm\">Sun &lt;Bright&gt; &amp; Warm</a></li>")]
-        [InlineData(false, "<ul><li><strong>Game : Iron Meadow | Total : 2</li>", "<li>Sun &lt;Bright&gt; &amp; Warm</li>")]
+        [InlineData(false, "<ul><li><strong>Game : Iron Meadow</strong> | Total : 2</li>", "<li>Sun &lt;Bright&gt; &amp; Warm</li>")]
         public void HtmlFollowsItsOptionsAndEscapesNames(bool options, string gameLine, string itemLine)
         {
             App.Run(() =>

@@ -40,6 +40,7 @@ namespace Steam_Inventory_Scanner.Tests
                 App.Click(main, "srpskiToolStripMenuItem");
                 frmSettings settings = new frmSettings();
                 settings.Show();
+                Assert.Equal("Podešavanja", settings.Text);
                 Assert.Equal(Program.Localization.CurrLng.frmSettings_btnApply, App.Get<Button>(settings, "btnApply").Text);
                 Assert.NotEqual(new LocalizationFile().frmSettings_btnApply, App.Get<Button>(settings, "btnApply").Text);
 

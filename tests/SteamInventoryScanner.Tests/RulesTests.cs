@@ -38,9 +38,10 @@ namespace Steam_Inventory_Scanner.Tests
 
             Assert.Equal(2, scanner.ScanResults.Count);
             ScanResult first = scanner.ScanResults[0];
-            Assert.Equal(new[] { "Star Harbor", "Festival Chat Effect", "Star Harbor", "Festival Chat Effect" }, first.MatchingGames.Select(g => g.GameName));
+            Assert.Equal(new[] { "Star Harbor", "Festival Chat Effect" }, first.MatchingGames.Select(g => g.GameName));
             Assert.Equal(410010, first.MatchingGames[0].appID);
-            Assert.Equal(new[] { "Sammelkarte|Selten", "Profile Background|Holiday", "Emoticon|" }, first.MatchingGames[0].Cards.Select(c => c.itemType + "|" + c.Rarity));
+            Assert.Equal(new[] { "Sammelkarte|Selten", "Profile Background|Holiday", "Emoticon|" }, first.MatchingGames[0].Cards.Take(3).Select(c => c.itemType + "|" + c.Rarity));
+            Assert.Equal(6, first.MatchingGames[0].Cards.Count);
             Assert.Equal("Chat Effect|Epic", first.MatchingGames[1].Cards[0].itemType + "|" + first.MatchingGames[1].Cards[0].Rarity);
             Assert.Equal(8, newer.foundCards);
 

@@ -51,7 +51,9 @@ namespace Steam_Inventory_Scanner.Tests
                 Assert.Equal(12, alice.foundCards);
                 Assert.Equal(12, result.MatchingGames.Sum(g => g.Cards.Count));
                 Assert.Equal(3, ErrorLogger.SessionLog.Count(l => l.Contains("Starting a new WebGet attempt")));
-                GameData harbor = result.MatchingGames.First(g => g.GameName == "Star Harbor");
+                Assert.Equal(result.MatchingGames.Select(g => g.GameName).Distinct(), result.MatchingGames.Select(g => g.GameName));
+                Assert.Equal(new[] { "Iron Tractor", "Sun <Bright> & Warm" }, result.MatchingGames.Single(g => g.GameName == "Iron Meadow").Cards.Select(c => c.cardName));
+                GameData harbor = result.MatchingGames.Single(g => g.GameName == "Star Harbor");
                 Assert.Equal(410010, harbor.appID);
                 Assert.Equal(new[] { "Captain Vela", "Captain Vela", "Dock Seven", "Harbor Smile", "Night Harbor" }, harbor.Cards.Select(c => c.cardName));
 

@@ -15,12 +15,13 @@ namespace Steam_Inventory_Scanner.Tests
             App.Run(() =>
             {
                 Form1 main = ScanTests.Scanned(ScanTests.Bob());
+                int upperSlot = App.Get<GroupBox>(main, "grpSteamLinks").Top;
                 App.Click(main, "srpskiToolStripMenuItem");
                 using (new Dialogs().On<frmSettings>(f =>
                 {
                     App.Get<RadioButton>(f, "rbJSON").Checked = true;
                     App.Get<RadioButton>(f, "rbTextOutputVerbose").Checked = true;
-                    App.Get<CheckBox>(f, "chkShowUserHotlinks").Checked = false;
+                    App.Get<CheckBox>(f, "chkShowSteamHotlinks").Checked = false;
                     App.Type(f, "tbProfileHotlinkURL", "http://steamcommunity.com/id/bob/");
                     App.Get<NumericUpDown>(f, "numMaxGetAttempts").Value = 3;
                     App.Click(f, "btnApply");
@@ -28,8 +29,8 @@ namespace Steam_Inventory_Scanner.Tests
                 {
                     App.Click(main, "globalSettingsToolStripMenuItem");
                 }
-                Assert.False(App.Get<GroupBox>(main, "grpUserLinks").Visible);
-                Assert.True(App.Get<GroupBox>(main, "grpSteamLinks").Visible);
+                Assert.False(App.Get<GroupBox>(main, "grpSteamLinks").Visible);
+                Assert.Equal(upperSlot, App.Get<GroupBox>(main, "grpUserLinks").Top);
 
                 App.Click(main, "textFileToolStripMenuItem");
                 Assert.Contains("Game : Echo Valley | Total : 3 | Steam: https://steampowered.com/app/410040", File.ReadAllText(Path.Combine(App.Dir, "Exports", "TestTextExport.txt")));
@@ -38,10 +39,13 @@ namespace Steam_Inventory_Scanner.Tests
                 App.Start();
                 Settings loaded = Program.Settings.Config;
                 Assert.Equal(new object[] { SerializationMethod.JSON, TextOutputConfig.Verbose, false, "http://steamcommunity.com/id/bob/", 3, "SrpskiBuilt-In" },
-                    new object[] { loaded.SerializationFormat, loaded.TextOutputFormat, loaded.ShowUserHotlinks, loaded.ProfileLinkURL, loaded.MaxGetAttempts, loaded.SelectedLocalization });
+                    new object[] { loaded.SerializationFormat, loaded.TextOutputFormat, loaded.ShowSteamHotlinks, loaded.ProfileLinkURL, loaded.MaxGetAttempts, loaded.SelectedLocalization });
                 Assert.Equal("Bob", loaded.ProfileDatabase[0].ProfileName);
                 Assert.NotEqual(new Data.Localization.LocalizationFile().frmMain_btn_Scan, serbianScan);
-                Assert.Equal(serbianScan, App.Get<Button>(App.MainWindow(), "btnScan").Text);
+                Form1 restarted = App.MainWindow();
+                Assert.Equal(serbianScan, App.Get<Button>(restarted, "btnScan").Text);
+                Assert.False(App.Get<GroupBox>(restarted, "grpSteamLinks").Visible);
+                Assert.Equal(upperSlot, App.Get<GroupBox>(restarted, "grpUserLinks").Top);
             });
         }
 
@@ -51,6 +55,7 @@ namespace Steam_Inventory_Scanner.Tests
             App.Run(() =>
             {
                 Form1 main = App.MainWindow();
+                System.Drawing.Point userLinks = App.Get<GroupBox>(main, "grpUserLinks").Location;
                 int designerWidth = App.Get<TreeListView>(main, "tlvData").Columns[0].Width;
                 App.Get<TreeListView>(main, "tlvData").Columns[0].Width = designerWidth + 123;
                 Assert.Equal(designerWidth + 123, App.Get<TreeListView>(App.MainWindow(), "tlvData").Columns[0].Width);
@@ -60,6 +65,7 @@ namespace Steam_Inventory_Scanner.Tests
                     App.Click(main, "globalSettingsToolStripMenuItem");
                 }
                 Assert.Equal(designerWidth, App.Get<TreeListView>(main, "tlvData").Columns[0].Width);
+                Assert.Equal(userLinks, App.Get<GroupBox>(main, "grpUserLinks").Location);
                 Assert.Equal(designerWidth, App.Get<TreeListView>(App.MainWindow(), "tlvData").Columns[0].Width);
 
                 string saved = Path.Combine(App.Dir, "olvDat.dat");
