@@ -80,6 +80,12 @@ namespace Steam_Inventory_Scanner
                 MessageBox.Show(Program.Localization.CurrLng.frmMain_msg_AddProfileFirst);
                 return;
             }
+
+            // A scan that is still running is left to finish; the click starts no second one.
+            if (backgroundScannerWorker.IsBusy)
+            {
+                return;
+            }
             
             backgroundScannerWorker.RunWorkerAsync();
         }
@@ -406,6 +412,11 @@ namespace Steam_Inventory_Scanner
 
         private void scanFromURLToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (backgroundScannerWorker.IsBusy)
+            {
+                return;
+            }
+
             ScanURL urlForm = new ScanURL(scanner);
             urlForm.ShowDialog();
 
@@ -454,8 +465,9 @@ namespace Steam_Inventory_Scanner
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception error)
                     {
+                        ErrorLogger.Log("There was an issue while trying to parse XML Cache File : " + openDialog.FileName + ",  ", error);
                     }
                 }
                 else if (extension == ".json")
@@ -466,13 +478,14 @@ namespace Steam_Inventory_Scanner
                         data.FilePath = openDialog.FileName;
                         loadedData.Add(data);
                     }
-                    catch (Exception)
+                    catch (Exception error)
                     {
+                        ErrorLogger.Log("There was an issue while trying to parse JSON Cache File : " + openDialog.FileName + ",  ", error);
                     }
                 }
 
-                // A file that failed to parse adds nothing to the list, so the method ends quietly
-                // here with no message.
+                // A file that failed to parse adds nothing to the list, so the method ends here;
+                // its error is in the session log.
                 if (loadedData.Count == 0)
                     return;
 
@@ -1009,12 +1022,12 @@ namespace Steam_Inventory_Scanner
         }
 
         /// <summary>
-        /// This runs on a worker thread while scanning. Results reach the list only in
-        /// RunWorkerCompleted, which runs on the UI thread.
+        /// This runs on a worker thread while scanning, so the list's message is set on the UI
+        /// thread. Results reach the list only in RunWorkerCompleted, which runs on the UI thread.
         /// </summary>
         private void backgroundScannerWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            tlvData.EmptyListMsg = "Scanning... Please Wait";
+            tlvData.Invoke((Action)(() => tlvData.EmptyListMsg = "Scanning... Please Wait"));
             scanner.Scan();
         }
 
@@ -1035,6 +1048,7 @@ namespace Steam_Inventory_Scanner
 
         private void Form1_HelpButtonClicked(object sender, CancelEventArgs e)
         {
+            e.Cancel = true;
             System.Diagnostics.Process.Start("http://docs.manualsite.example/SteamInventoryScanner/MainWindow/");
         }
     }

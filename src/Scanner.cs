@@ -73,8 +73,11 @@ namespace Steam_Inventory_Scanner
 
             string FinalPath = Application.StartupPath + "/Exports/";
 
+            // An empty name gets a dated one, as a cache saved without a name does.
             if (fileName.Length > 0)
             { FinalPath = FinalPath + fileName + "." + format; }
+            else
+            { FinalPath = FinalPath + "Export " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + "." + format; }
             
             // An existing file with the same name is overwritten, not appended to.
             using (StreamWriter writer = new StreamWriter(FinalPath))
@@ -283,7 +286,8 @@ namespace Steam_Inventory_Scanner
                         if (ex.Message == "The remote server returned an error: (403) Forbidden.")
                         {
                             // A 403 is treated as a private inventory: the profile is marked as
-                            // failed, and Private makes the method return before parsing.
+                            // failed, and Private makes the method return before parsing unless
+                            // a later attempt succeeds.
                             profile.PassedScan = false;
                             Private = true;
 
@@ -344,7 +348,9 @@ namespace Steam_Inventory_Scanner
                             }
                         }
                     }
-                    // Reached only when the download finished without an exception.
+                    // Reached only when the download finished without an exception, which also
+                    // clears a 403 from an earlier attempt.
+                    Private = false;
                     break;
                 }//End of While
             }
@@ -416,7 +422,7 @@ namespace Steam_Inventory_Scanner
                     else
                     {
                         profile = new SteamProfileData(s, "", "", "", s);
-                        useableurl = profile.SteamID64EndPoint;
+                        useableurl = profile.SteamID64EndPoint + "?count=" + Program.Settings.Config.ItemsPerRequest;
                         EndpointType = InventoryEndPointType.NewEnpoint;
                         ErrorLogger.Log("Attempting to Parse Custom URL :" + s + " | New Endpoint"); ;
                     }
@@ -724,13 +730,13 @@ namespace Steam_Inventory_Scanner
                     if (AssetDescription.type.ToString().Contains(search))
                     {
                         FoundTypeMatch = true;
-                        return;
+                        break;
                     }
                     
                 }
 
            }
-           else if (!ApplyFilter | FoundTypeMatch)
+           if (!ApplyFilter | FoundTypeMatch)
            {
                 // Items are grouped by formattedType, and the appID comes from the first item seen
                 // for that game.

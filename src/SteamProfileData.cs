@@ -57,11 +57,14 @@ namespace Steam_Inventory_Scanner
             {
                 SteamID64EndPoint = "";
             }
-            // An InventoryURL already holding "/753/6" leaves InventoryEndPoint unchanged, so it
-            // keeps any earlier value or stays null.
+            // An InventoryURL already holding "/753/6" is the endpoint itself.
             if (!InventoryURL.Contains("/753/6"))
             {
                 InventoryEndPoint = InventoryURL + @"/json/753/6";
+            }
+            else
+            {
+                InventoryEndPoint = InventoryURL;
             }
         }
 

@@ -102,16 +102,17 @@ namespace Steam_Inventory_Scanner
                 rFieldsFilled = true;
             }
             // An empty inventory field also fails this pattern, so an empty inventory URL is
-            // accepted only when a SteamID64 is given.
-            if (!RegXInventory.IsMatch(tbInventoryURL.Text) && tbSteamID64.Text.Length == 0)
+            // accepted only when a SteamID64 is given, and a malformed one only beside a
+            // well-formed SteamID64.
+            if (!RegXInventory.IsMatch(tbInventoryURL.Text) && (tbSteamID64.Text.Length == 0 || (tbInventoryURL.Text.Length > 0 && !RegXSteamID64.IsMatch(tbSteamID64.Text))))
             {
                 tbInventoryURL.BackColor = Color.PaleVioletRed;
                 FalseInventory_AND = true;
                 rFieldsFilled = true;
             }
-            // The SteamID64 format is enforced only when the inventory field is empty; with an
-            // inventory URL present, any SteamID64 text passes.
-            if (!RegXSteamID64.IsMatch(tbSteamID64.Text) && tbSteamID64.Text.Length > 0 && tbInventoryURL.Text.Length == 0)
+            // The SteamID64 format is enforced only when the inventory field is empty or
+            // malformed; beside a well-formed inventory URL, any SteamID64 text passes.
+            if (!RegXSteamID64.IsMatch(tbSteamID64.Text) && tbSteamID64.Text.Length > 0 && (tbInventoryURL.Text.Length == 0 || !RegXInventory.IsMatch(tbInventoryURL.Text)))
             {
                 FalseSteamID64_AND = true;
                 tbSteamID64.BackColor = Color.PaleVioletRed;
@@ -180,6 +181,6 @@ namespace Steam_Inventory_Scanner
         }
 
         private void frmAddNewProfile_HelpButtonClicked(object sender, CancelEventArgs e)
-        { System.Diagnostics.Process.Start("http://docs.example/SteamInventoryScanner/AddingProfiles/"); }
+        { e.Cancel = true; System.Diagnostics.Process.Start("http://docs.example/SteamInventoryScanner/AddingProfiles/"); }
     }
 }

@@ -92,7 +92,9 @@ namespace Steam_Inventory_Scanner
         private void lstProfiles_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             // Saves on every check toggle, so scan choices persist even if the window is not
-            // closed normally.
+            // closed normally. ItemCheck comes before the list writes the new state into the
+            // profile, so it is written here first.
+            ((SteamProfileData)lstProfiles.GetModelObject(e.Index)).Scan = e.NewValue == CheckState.Checked;
             Program.Settings.SaveSettings();
         }
 
@@ -151,6 +153,7 @@ namespace Steam_Inventory_Scanner
 
         private void frmProfiles_HelpButtonClicked(object sender, CancelEventArgs e)
         {
+            e.Cancel = true;
             System.Diagnostics.Process.Start("http://docs.example/SteamInventoryScanner/ProfilesWindow/");
         }
     }

@@ -13,7 +13,7 @@ namespace Steam_Inventory_Scanner.Core
     {
         public static void CheckForUpdates(bool autoUpdate = false)
         {
-            string updateLink = "http://updates.example/AppDataHost/SteamInventoryScanner/updateData.xml";
+            string updateLink = "https://updates.example/AppDataHost/SteamInventoryScanner/updateData.xml";
             string downloadedUpdateData = "";
             bool success = false;
             using (WebClient wc = new WebClient())
@@ -35,9 +35,19 @@ namespace Steam_Inventory_Scanner.Core
                 XmlSerializer xs = new XmlSerializer(typeof(UpdateFile));
                 UpdateFile updatedFile;
                 XmlReaderSettings readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-                using (XmlReader xr = XmlReader.Create(sr, readerSettings))
+                // An answer that is not an update file, such as an error page, is logged like a
+                // failed download.
+                try
                 {
-                    updatedFile = (UpdateFile)xs.Deserialize(xr);
+                    using (XmlReader xr = XmlReader.Create(sr, readerSettings))
+                    {
+                        updatedFile = (UpdateFile)xs.Deserialize(xr);
+                    }
+                }
+                catch (System.InvalidOperationException error)
+                {
+                    ErrorLogger.Log("Error During Update : ", error);
+                    return;
                 }
                 if (updatedFile.ReleaseID > RELEASE_VER)
                 {

@@ -203,8 +203,9 @@ namespace Steam_Inventory_Scanner.Forms
                                 localCachedData.Add(cachedData);
                             }
                         }
-                        catch (Exception)
+                        catch (Exception e)
                         {
+                            ErrorLogger.Log("There was an issue while trying to parse JSON Cache File : " + cacheFile + ",  ", e);
                         }
                     }
                 }
@@ -318,7 +319,8 @@ namespace Steam_Inventory_Scanner.Forms
                         File.Delete(cacheFile);
                     }
 
-                    lvCachedScans.Clear();
+                    localCachedData.Clear();
+                    lvCachedScans.SetObjects(localCachedData);
 
                     MessageBox.Show(Program.Localization.CurrLng.frmCacheLoader_msg_CacheClearedConfirmation);
                 }
@@ -389,6 +391,7 @@ namespace Steam_Inventory_Scanner.Forms
                 }
 
                 lastSelectedCache.FilePath = newFilePath + fileExtention;
+                lvCachedScans.SetObjects(localCachedData);
             }
         }
 
@@ -435,6 +438,7 @@ namespace Steam_Inventory_Scanner.Forms
 
         private void frmCacheLoader_HelpButtonClicked(object sender, CancelEventArgs e)
         {
+            e.Cancel = true;
             Process.Start("http://docs.toolmaker.example/SteamInventoryScanner/CacheWindow/");
         }
     }

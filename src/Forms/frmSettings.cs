@@ -219,6 +219,7 @@ namespace Steam_Inventory_Scanner.Forms
         /// </summary>
         private void frmSettings_HelpButtonClicked(object sender, CancelEventArgs e)
         {
+            e.Cancel = true;
             System.Diagnostics.Process.Start("http://docs.example/SteamInventoryScanner/Settings/");
         }
     }

@@ -164,16 +164,21 @@ namespace BrightIdeasSoftware
 
         #region Mouse and check boxes
         /// <summary>
-        /// The model member is written before the ItemCheck handlers run, so they see the new value.
+        /// The model member is written after the ItemCheck handlers run, with the value they leave.
         /// </summary>
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
             if (building) { return; }
+            base.OnItemCheck(ice);
             if (!string.IsNullOrEmpty(CheckedAspectName))
             {
                 SetMember(Items[ice.Index].Tag, CheckedAspectName, ice.NewValue == CheckState.Checked);
             }
-            base.OnItemCheck(ice);
+        }
+
+        public object GetModelObject(int index)
+        {
+            return Items[index].Tag;
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

@@ -2,13 +2,18 @@
 // reached here. It is a small HTTP server on the loopback address that takes requests in proxy form
 // (GET http://host/path?query HTTP/1.1), as WebClient sends them when http_proxy names this server, and
 // builds every answer from the files in its Data folder: one JSON file per profile and updateData.xml.
+// An https address comes as CONNECT host:443; the stand-in then speaks TLS itself with the self-signed
+// certificate in Data (updates.example.pfx, made for this stand-in only), which a client must trust, e.g.
+// `cert-sync --user Data/updates.example.crt`.
 //
 //   mono SteamCommunity.exe --port 8080
 using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
@@ -29,6 +34,8 @@ namespace SteamCommunity
         }
 
         public static string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+
+        public static X509Certificate2 Certificate = new X509Certificate2(Path.Combine(DataFolder, "updates.example.pfx"), "");
 
         /// <summary>
         /// Listens on 127.0.0.1:port on a background thread; each connection gets one answer.
@@ -52,13 +59,27 @@ namespace SteamCommunity
         private static void Serve(TcpClient client)
         {
             using (client)
-            using (NetworkStream stream = client.GetStream())
             {
+                Stream stream = client.GetStream();
                 StreamReader reader = new StreamReader(stream, Encoding.ASCII);
                 string requestLine = reader.ReadLine() ?? "";
                 while (!string.IsNullOrEmpty(reader.ReadLine())) { }
 
                 string[] parts = requestLine.Split(' ');
+                if (parts.Length == 3 && parts[0] == "CONNECT")
+                {
+                    byte[] established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                    stream.Write(established, 0, established.Length);
+                    SslStream tls = new SslStream(stream);
+                    tls.AuthenticateAsServer(Certificate);
+                    stream = tls;
+                    reader = new StreamReader(stream, Encoding.ASCII);
+                    string host = parts[1].Split(':')[0];
+                    requestLine = reader.ReadLine() ?? "";
+                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                    parts = requestLine.Split(' ');
+                    if (parts.Length == 3) { parts[1] = "https://" + host + parts[1]; requestLine = string.Join(" ", parts); }
+                }
                 int status = 400;
                 string contentType = "text/plain", body = "";
                 Uri uri;

@@ -31,6 +31,9 @@ namespace Steam_Inventory_Scanner.Tests
             probe.Stop();
             SteamCommunity.StandIn.Start(port);
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+            // The stand-in answers https with its own self-signed certificate, which the test host trusts.
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                certificate.GetCertHashString() == SteamCommunity.StandIn.Certificate.GetCertHashString();
 
             Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) { a(); } }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
