@@ -25,6 +25,17 @@ namespace Steam_Inventory_Scanner.Tests
             });
         }
 
+        [Fact]
+        public void ExportWithoutANameGetsADatedOne()
+        {
+            App.Run(() =>
+            {
+                Form1 main = ScanTests.Scanned(ScanTests.Bob());
+                main.scanner.Export("", "txt");
+                Assert.Contains("Profile : Bob", File.ReadAllText(Assert.Single(Directory.GetFiles(Path.Combine(App.Dir, "Exports"), "Export *.txt"))));
+            });
+        }
+
         [Theory]
         [InlineData(true, "<a href=\"https://steampowered.com/app/410030\">Iron Meadow</strong></a> | Total : 2  <a href=\"https://www.steamcardexchange.net/index.php?gamepage-appid-410030\"> | STE |</a></li>",
             "<li>[Common, Emoticon] <a href=\"https://steamcommunity.com/market/listings/753/410030-Sun &lt;Bright&gt; &amp; Warm\">Sun &lt;Bright&gt; &amp; Warm</a></li>")]

@@ -27,6 +27,7 @@ namespace Steam_Inventory_Scanner.Tests
                     App.Click(App.MainWindow(), "checkForUpdatesToolStripMenuItem");
                 }
                 Assert.Equal(new[] { "0.9.2 Beta", "01.06.20", "Faster scans of large inventories." }, shown);
+                Assert.Equal("updates.example", App.SecureHost);
                 Assert.True(App.Opened(website));
             });
         }

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -70,6 +71,7 @@ namespace Steam_Inventory_Scanner.Tests
         {
             App.Run(() =>
             {
+                Program.Settings.Config.ItemsPerRequest = 5;
                 using (new Dialogs().On<ScanURL>(f =>
                 {
                     App.Type(f, "tbURLs", "http://steamcommunity.com/id/bob/inventory/\r\n\r\n 76561198000000001 ");
@@ -82,6 +84,7 @@ namespace Steam_Inventory_Scanner.Tests
                     Assert.Equal(new[] { "http://steamcommunity.com/id/bob/inventory/", "76561198000000001" }, main.scanner.ScanResults.Select(r => r.Profile.ProfileName));
                     Assert.Equal(new[] { 3, 12 }, main.scanner.ScanResults.Select(r => r.Profile.foundCards));
                     Assert.Contains(ErrorLogger.SessionLog, l => l.Contains("http://steamcommunity.com/id/bob/inventory//json/753/6"));
+                    Assert.Equal(3, ErrorLogger.SessionLog.Count(l => l.Contains("WebGet attempt : http://steamcommunity.com/inventory/76561198000000001/753/6/?count=5")));
                     Assert.Equal(new[] { "Echo Valley" }, main.scanner.ScanResults[0].MatchingGames.Select(g => g.GameName));
                     Assert.Equal(new[] { "Uncommon", "Emoticon" }, new[] { main.scanner.ScanResults[0].MatchingGames[0].Cards[1].Rarity, main.scanner.ScanResults[0].MatchingGames[0].Cards[1].itemType });
                     Assert.False(main.scanner.CustomURLsToScan);
@@ -123,6 +126,32 @@ namespace Steam_Inventory_Scanner.Tests
                 Assert.Equal(3, ErrorLogger.SessionLog.Count(l => l.Contains("Starting a new WebGet attempt : http://steamcommunity.com/inventory/76561198000000003")));
                 Assert.False(carol.PassedScan);
                 Assert.Equal(new[] { "Bob" }, App.Rows(App.Get<TreeListView>(main, "tlvData")));
+            });
+        }
+
+        [Fact]
+        public void InventoryOpenedBeforeARetryIsParsedAndASecondScanClickWaits()
+        {
+            App.Run(() =>
+            {
+                string file = Path.Combine(SteamCommunity.StandIn.DataFolder, "dave.json");
+                string dave = File.ReadAllText(Path.Combine(SteamCommunity.StandIn.DataFolder, "alice.json")).Replace("76561198000000001", "76561198000000004");
+                File.WriteAllText(file, dave.Replace("\"private\": false", "\"private\": true"));
+                try
+                {
+                    Program.Settings.Config.DelayBetweenGetAttempts = 1;
+                    SteamProfileData profile = new SteamProfileData("Dave", "", "", "http://steamcommunity.com/profiles/76561198000000004/", "76561198000000004");
+                    Program.Settings.Config.ProfileDatabase.Add(profile);
+                    Form1 main = App.MainWindow();
+                    App.Click(main, "btnScan");
+                    App.Pump(() => { lock (ErrorLogger.SessionLog) { return ErrorLogger.SessionLog.Any(l => l.Contains("403 Forbidden")); } });
+                    File.WriteAllText(file, dave);
+                    App.Scan(main);
+
+                    Assert.Equal(12, profile.foundCards);
+                    Assert.Single(main.scanner.ScanResults);
+                }
+                finally { File.Delete(file); }
             });
         }
 

@@ -33,7 +33,10 @@ namespace Steam_Inventory_Scanner.Tests
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
             // The stand-in answers https with its own self-signed certificate, which the test host trusts.
             ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
-                certificate.GetCertHashString() == SteamCommunity.StandIn.Certificate.GetCertHashString();
+            {
+                SecureHost = ((HttpWebRequest)sender).Host;
+                return certificate.GetCertHashString() == SteamCommunity.StandIn.Certificate.GetCertHashString();
+            };
 
             Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) { a(); } }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
@@ -41,6 +44,11 @@ namespace Steam_Inventory_Scanner.Tests
         }
 
         public static string Dir { get { return Application.StartupPath; } }
+
+        /// <summary>
+        /// The host of the last https request whose certificate was checked.
+        /// </summary>
+        public static string SecureHost;
 
         /// <summary>
         /// Runs the test on the UI thread, after the files beside the program are removed and the
