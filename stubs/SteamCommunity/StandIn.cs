@@ -49,7 +49,8 @@ namespace SteamCommunity
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    ThreadPool.QueueUserWorkItem(_ => Serve(client));
+                    // A client that drops the connection, e.g. on refusing the certificate, gets no answer.
+                    ThreadPool.QueueUserWorkItem(_ => { try { Serve(client); } catch (IOException) { } });
                 }
             }) { IsBackground = true };
             thread.Start();
