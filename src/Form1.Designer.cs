@@ -694,7 +694,7 @@ namespace Steam_Inventory_Scanner
             this.lnkDiscussions.TabIndex = 26;
             this.lnkDiscussions.TabStop = true;
             this.lnkDiscussions.Text = "Discussions";
-            this.lnkDiscussions.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lnkDiscussions.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkDiscussions_LinkClicked);
             // 
             // lnkMarket
             // 

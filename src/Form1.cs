@@ -890,7 +890,7 @@ namespace Steam_Inventory_Scanner
             System.Diagnostics.Process.Start("https://steamcommunity.com/market/");
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkDiscussions_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process.Start("https://steamcommunity.com/discussions/");
         }

@@ -77,8 +77,7 @@ namespace Steam_Inventory_Scanner
 
             #region Set Flags
 
-            // Despite its name, true means at least one field failed validation.
-            bool rFieldsFilled = false;
+            bool AnyFieldInvalid = false;
             bool FalseInventory_AND = false;
             bool FalseSteamID64_AND = false;
             bool FalseIsIDBroken = false;
@@ -88,18 +87,18 @@ namespace Steam_Inventory_Scanner
             if (tbUserNick.Text.Length == 0)
             {
                 tbUserNick.BackColor = Color.PaleVioletRed;
-                rFieldsFilled = true;
+                AnyFieldInvalid = true;
             }
             if (tbProfileURL.Text.Length == 0 || !RegxProfileUrl.IsMatch(tbProfileURL.Text))
             {
                 tbProfileURL.BackColor = Color.PaleVioletRed;
-                rFieldsFilled = true;
+                AnyFieldInvalid = true;
             }
             if (tbInventoryURL.Text.Length == 0 && tbSteamID64.Text.Length == 0)
             {
                 tbSteamID64.BackColor = Color.PaleVioletRed;
                 tbInventoryURL.BackColor = Color.PaleVioletRed;
-                rFieldsFilled = true;
+                AnyFieldInvalid = true;
             }
             // An empty inventory field also fails this pattern, so an empty inventory URL is
             // accepted only when a SteamID64 is given, and a malformed one only beside a
@@ -108,7 +107,7 @@ namespace Steam_Inventory_Scanner
             {
                 tbInventoryURL.BackColor = Color.PaleVioletRed;
                 FalseInventory_AND = true;
-                rFieldsFilled = true;
+                AnyFieldInvalid = true;
             }
             // The SteamID64 format is enforced only when the inventory field is empty or
             // malformed; beside a well-formed inventory URL, any SteamID64 text passes.
@@ -116,20 +115,20 @@ namespace Steam_Inventory_Scanner
             {
                 FalseSteamID64_AND = true;
                 tbSteamID64.BackColor = Color.PaleVioletRed;
-                rFieldsFilled = true;
+                AnyFieldInvalid = true;
             }
 
-            // Both flags being set also sets rFieldsFilled, so this never blocks a save on its
+            // Both flags being set also sets AnyFieldInvalid, so this never blocks a save on its
             // own.
             if (FalseInventory_AND & FalseSteamID64_AND) { FalseIsIDBroken = true; }
             #endregion
 
             #region Apply result
-            if (rFieldsFilled)
+            if (AnyFieldInvalid)
             { MessageBox.Show(Program.Localization.CurrLng.frmAddNewProfile_msg_PleaseFillTheRequiredFields); }
             else
             {
-                if (!rFieldsFilled && !FalseIsIDBroken)
+                if (!AnyFieldInvalid && !FalseIsIDBroken)
                 {
                     // The new entry is added before the old one is removed, so for a moment the
                     // list holds both.

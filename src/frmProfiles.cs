@@ -119,35 +119,33 @@ namespace Steam_Inventory_Scanner
         /// Holds the row last right-clicked; the Edit and Remove menu items act on it, not on the
         /// current selection.
         /// </summary>
-        private SteamProfileData lastSelectedCache;
+        private SteamProfileData lastSelectedProfile;
 
         private void lstProfiles_CellRightClick(object sender, CellRightClickEventArgs e)
         {
             if (e.Model is SteamProfileData)
             {
                 e.MenuStrip = this.contextMenu_File;
-                lastSelectedCache = (SteamProfileData)e.Model;
+                lastSelectedProfile = (SteamProfileData)e.Model;
             }
         }
 
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The edit form swaps this object out of the database, so lastSelectedCache then
+            // The edit form swaps this object out of the database, so lastSelectedProfile then
             // points to an entry that is no longer in the list.
-            frmAddNewProfile frm = new frmAddNewProfile(lastSelectedCache);
+            frmAddNewProfile frm = new frmAddNewProfile(lastSelectedProfile);
             frm.ShowDialog();
             lstProfiles.SetObjects(Program.Settings.Config.ProfileDatabase);
         }
 
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (MessageBox.Show(Program.Localization.CurrLng.frmProfile_msg_RemoveSelectedProfile,
+                   Program.Localization.CurrLng.frmProfile_msg_RemoveSelectedProfile_Title, MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                if (MessageBox.Show(Program.Localization.CurrLng.frmProfile_msg_RemoveSelectedProfile,
-                       Program.Localization.CurrLng.frmProfile_msg_RemoveSelectedProfile_Title, MessageBoxButtons.YesNo) == DialogResult.Yes)
-                {
-                    Program.Settings.Config.ProfileDatabase.Remove(lastSelectedCache);
-                    lstProfiles.SetObjects(Program.Settings.Config.ProfileDatabase);
-                }
+                Program.Settings.Config.ProfileDatabase.Remove(lastSelectedProfile);
+                lstProfiles.SetObjects(Program.Settings.Config.ProfileDatabase);
             }
         }
 
