@@ -20,6 +20,7 @@ using Steam_Inventory_Scanner.Data.Localization;
 using Steam_Inventory_Scanner.Core;
 using Steam_Inventory_Scanner.Forms;
 using Steam_Inventory_Scanner.Properties;
+using Steam_Inventory_Scanner.Serialization;
 #endregion
 
 namespace Steam_Inventory_Scanner
@@ -784,7 +785,7 @@ namespace Steam_Inventory_Scanner
                 string fullFilePath = Application.StartupPath + "/Cache/" + f.FileName;
 
                 // XML Format
-                if (Program.Settings.Config.SerializationFormat == 0)
+                if (Program.Settings.Config.SerializationFormat == SerializationMethod.XML)
                 {                    
                     // The Cache folder is created before writing, because FileStream and
                     // WriteAllText both fail when the directory is missing.
@@ -804,7 +805,7 @@ namespace Steam_Inventory_Scanner
                     }
                 }
                 // JSON Format
-                else if (Program.Settings.Config.SerializationFormat == 1) 
+                else if (Program.Settings.Config.SerializationFormat == SerializationMethod.JSON)
                 {
                     if (!Directory.Exists(Application.StartupPath + "/Cache"))
                     {

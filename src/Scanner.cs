@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Steam_Inventory_Scanner.Data;
 using Steam_Inventory_Scanner.Data.Cache;
 using Steam_Inventory_Scanner.Core;
+using Steam_Inventory_Scanner.Serialization;
 
 using Steam_Inventory_Scanner.Data.SteamJSON;
 using Steam_Inventory_Scanner.Data.SteamJSON.OldEndpoint;
@@ -124,13 +125,13 @@ namespace Steam_Inventory_Scanner
 
                             switch (OutputStyle)
                             {
-                                case 1:
+                                case TextOutputConfig.Minimal:
                                     writer.WriteLine("Game : " + g.GameName);
                                     break;
-                                case 2:
+                                case TextOutputConfig.Detailed:
                                     writer.WriteLine("Game : " + g.GameName + " | Total : " + g.Cards.Count());
                                     break;
-                                case 3:
+                                case TextOutputConfig.Verbose:
                                     writer.WriteLine("Game : " + g.GameName + " | Total : " + g.Cards.Count() + " | Steam: https://steampowered.com/app/" + g.appID);
                                     break;
                             }
@@ -164,13 +165,13 @@ namespace Steam_Inventory_Scanner
                                 // never printed, so a stack appears as one line.
                                 switch (OutputStyle)
                                 {
-                                    case 1:
+                                    case TextOutputConfig.Minimal:
                                         writer.WriteLine(" --[" + c.itemType + "]    " + c.cardName);
                                         break;
-                                    case 2:
+                                    case TextOutputConfig.Detailed:
                                         writer.WriteLine(" --[" + c.Rarity + ", " + c.itemType + "]    " + c.cardName);
                                         break;
-                                    case 3:
+                                    case TextOutputConfig.Verbose:
                                         writer.WriteLine(" --[" + c.Rarity + ", " + c.itemType + "]    " + c.cardName + " | Steam Market: https://steamcommunity.com/market/listings/753/" + c.market_hash_name);
                                         break;
                                    
@@ -270,8 +271,7 @@ namespace Steam_Inventory_Scanner
                             }
                             else
                             {
-                                string NewURL = url;
-                                NewURL = NewURL + "&start_assetid=" + lastAssetID;
+                                string NewURL = url + "&start_assetid=" + lastAssetID;
                                 ErrorLogger.Log("Starting a new WebGet attempt : " + NewURL);
                                 RawJson = webC.DownloadString(NewURL);
                             }

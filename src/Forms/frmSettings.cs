@@ -116,7 +116,7 @@ namespace Steam_Inventory_Scanner.Forms
             }
             catch (Exception)
             {
-                this.numAttemptDelay.Value = 10;
+                this.numAttemptDelay.Value = this.numAttemptDelay.Minimum;
             }
 
             // A stored attempt count outside 1..99999999, such as 0, is replaced by the control's
