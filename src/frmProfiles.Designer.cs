@@ -27,11 +27,11 @@ namespace Steam_Inventory_Scanner
             this.lblAccounts = new System.Windows.Forms.Label();
             this.btnAddProfile = new System.Windows.Forms.Button();
             this.btnRemoveAllProfiles = new System.Windows.Forms.Button();
-            this.contextMenu_File = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenu_Profile = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)(this.lstProfiles)).BeginInit();
-            this.contextMenu_File.SuspendLayout();
+            this.contextMenu_Profile.SuspendLayout();
             this.SuspendLayout();
             // 
             // lstProfiles
@@ -121,13 +121,13 @@ namespace Steam_Inventory_Scanner
             this.btnRemoveAllProfiles.UseVisualStyleBackColor = true;
             this.btnRemoveAllProfiles.Click += new System.EventHandler(this.btnRemoveAllProfiles_Click);
             // 
-            // contextMenu_File
+            // contextMenu_Profile
             // 
-            this.contextMenu_File.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contextMenu_Profile.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.editToolStripMenuItem,
             this.removeToolStripMenuItem});
-            this.contextMenu_File.Name = "contextMenu_File";
-            this.contextMenu_File.Size = new System.Drawing.Size(118, 48);
+            this.contextMenu_Profile.Name = "contextMenu_Profile";
+            this.contextMenu_Profile.Size = new System.Drawing.Size(118, 48);
             // 
             // editToolStripMenuItem
             // 
@@ -164,7 +164,7 @@ namespace Steam_Inventory_Scanner
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmProfiles_FormClosed);
             this.Load += new System.EventHandler(this.frmProfiles_Load);
             ((System.ComponentModel.ISupportInitialize)(this.lstProfiles)).EndInit();
-            this.contextMenu_File.ResumeLayout(false);
+            this.contextMenu_Profile.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -179,7 +179,7 @@ namespace Steam_Inventory_Scanner
         private System.Windows.Forms.Button btnAddProfile;
         private BrightIdeasSoftware.OLVColumn colTrade;
         private System.Windows.Forms.Button btnRemoveAllProfiles;
-        private System.Windows.Forms.ContextMenuStrip contextMenu_File;
+        private System.Windows.Forms.ContextMenuStrip contextMenu_Profile;
         private System.Windows.Forms.ToolStripMenuItem removeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
     }

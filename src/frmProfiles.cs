@@ -125,7 +125,7 @@ namespace Steam_Inventory_Scanner
         {
             if (e.Model is SteamProfileData)
             {
-                e.MenuStrip = this.contextMenu_File;
+                e.MenuStrip = this.contextMenu_Profile;
                 lastSelectedProfile = (SteamProfileData)e.Model;
             }
         }
